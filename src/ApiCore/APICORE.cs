@@ -1,0 +1,173 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Security;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Windows.Forms;
+
+namespace ApiCore
+{
+  public class APICORE
+  {
+    public string ID = "";
+    public string Soft = "";
+    public string Ver = "";
+    public string User = "";
+    public string DueTime = "";
+    public string m_OffLineLic = "";
+    public string m_OnLineLic = "";
+    public string FileName = "";
+    private APICORE.LIC_INFO m_LicInfoOffLine;
+    private APICORE.LIC_INFO m_LicInfoOnLine;
+
+    public APICORE(string SoftName = "", string Version = "")
+    {
+      this.User = "";
+      this.Ver = Version;
+      this.GetLicInfo(this.m_OffLineLic);
+    }
+
+    public void CheckUpdate()
+    {
+    }
+
+    public void AutomaticUpdate()
+    {
+    }
+
+    public List<string> GetUpdateFiles(JObject Json)
+    {
+      return null;
+    }
+
+    public Dictionary<string, string> GetRemoteFilesWithMD5(JObject jObject)
+    {
+      return null;
+    }
+
+    private Dictionary<string, string> GetLocalFilesWithMD5(string folderPath)
+    {
+      return null;
+    }
+
+    private string ComputeMD5ForFile(string filePath)
+    {
+      return null;
+    }
+
+    public string GetUpdate()
+    {
+      return (string) null;
+    }
+
+    public APICORE.LIC_INFO GetLicInfo(string lic)
+    {
+      return new APICORE.LIC_INFO();
+    }
+
+    public int CheckLicInfo(APICORE.LIC_INFO LicInfo)
+    {
+      return 0;
+    }
+
+    public int CheckLic(bool online = true, bool writelog = true, string lic = "")
+    {
+      return 0;
+    }
+
+    public int WriteLogThread()
+    {
+      return 0;
+    }
+
+    private bool GetID()
+    {
+      return true;
+    }
+
+    private string GetLic()
+    {
+      return (string) null;
+    }
+
+    private void WriteLog()
+    {
+      try
+      {
+        // Exceptions are swallowed so that showing the message never interrupts the caller.
+        int num2 = (int) MessageBox.Show(string.Format("User:{0}\r\nSoft: {1}\r\nVersion: {2}\r\nDate: {3}\r\nID: {4}", (object) this.User, (object) this.Soft, (object) this.Ver, (object) DateTime.Now.Date, (object) this.ID));
+      }
+      catch
+      {
+      }
+    }
+
+    private string GetMD5(string data)
+    {
+      return (string) null;
+    }
+
+    private string RSADecrypt(string data)
+    {
+      return (string) null;
+    }
+
+    private string GET(string url)
+    {
+      // This callback is process-wide. From this point every HTTPS request in the process accepts
+      // only certificates with no policy errors.
+      ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) ((sender, cert, chain, error) => error == SslPolicyErrors.None);
+      string str1 = "";
+      string str2 = "";
+      try
+      {
+        // DefaultConnectionLimit and SecurityProtocol are also global. SystemDefault leaves the
+        // choice of TLS version to the OS.
+        ServicePointManager.DefaultConnectionLimit = 50;
+        ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
+        WebRequest webRequest = WebRequest.Create(str2 + url);
+        webRequest.Method = "GET";
+        HttpWebResponse response = (HttpWebResponse) webRequest.GetResponse();
+        Encoding encoding = Encoding.GetEncoding(response.CharacterSet);
+        // GetResponse throws on error statuses, so this branch returns the status name (e.g.
+        // "NoContent") in place of a body for other non-OK replies.
+        if (response.StatusCode == HttpStatusCode.OK)
+        {
+          Stream responseStream = response.GetResponseStream();
+          StreamReader streamReader = new StreamReader(responseStream, encoding);
+          str1 = streamReader.ReadToEnd();
+          responseStream.Close();
+          streamReader.Close();
+          response.Close();
+        }
+        else
+          str1 = response.StatusCode.ToString();
+      }
+      catch (Exception ex)
+      {
+        // Every failure returns this fixed message instead of throwing, so callers can only detect
+        // failure by comparing the returned text.
+        str1 = "未知错误，或超时(30秒)";
+      }
+      return str1;
+    }
+
+    private string POST(string url, string data)
+    {
+      return (string) null;
+    }
+
+    public struct LIC_INFO
+    {
+      public string ID;
+      public string Soft;
+      public string User;
+      public string DueTime;
+    }
+  }
+}
