@@ -18,7 +18,7 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return defaultInstance;
 		}
 	}
 
@@ -30,11 +30,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["CapX"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["CapX"] = value;
 		}
 	}
 
@@ -46,11 +47,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["CapY"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["CapY"] = value;
 		}
 	}
 
@@ -62,11 +64,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["CapW"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["CapW"] = value;
 		}
 	}
 
@@ -78,11 +81,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["CapH"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["CapH"] = value;
 		}
 	}
 
@@ -94,11 +98,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["RegionW"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["RegionW"] = value;
 		}
 	}
 
@@ -110,11 +115,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["RegionH"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["RegionH"] = value;
 		}
 	}
 
@@ -126,11 +132,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["Channel"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["Channel"] = value;
 		}
 	}
 
@@ -142,11 +149,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["FPS"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FPS"] = value;
 		}
 	}
 
@@ -158,11 +166,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["FrameV"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FrameV"] = value;
 		}
 	}
 
@@ -174,11 +183,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["OBValue"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["OBValue"] = value;
 		}
 	}
 
@@ -190,11 +200,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["Edge"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["Edge"] = value;
 		}
 	}
 
@@ -206,11 +217,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["OPBAdj"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["OPBAdj"] = value;
 		}
 	}
 
@@ -222,11 +234,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["HFlip"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["HFlip"] = value;
 		}
 	}
 
@@ -238,11 +251,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["VFlip"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["VFlip"] = value;
 		}
 	}
 
@@ -254,11 +268,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["AddHead"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AddHead"] = value;
 		}
 	}
 
@@ -270,11 +285,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["AutoExpo"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AutoExpo"] = value;
 		}
 	}
 
@@ -286,11 +302,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["AutoExpo2"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AutoExpo2"] = value;
 		}
 	}
 
@@ -302,11 +319,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["MotionDetection"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["MotionDetection"] = value;
 		}
 	}
 
@@ -318,11 +336,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bISP"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bISP"] = value;
 		}
 	}
 
@@ -334,11 +353,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["LightZoom"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["LightZoom"] = value;
 		}
 	}
 
@@ -350,11 +370,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["SelectedChannel"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["SelectedChannel"] = value;
 		}
 	}
 
@@ -366,11 +387,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["EndianMode"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["EndianMode"] = value;
 		}
 	}
 
@@ -382,11 +404,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgType"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgType"] = value;
 		}
 	}
 
@@ -398,11 +421,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgWidth"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgWidth"] = value;
 		}
 	}
 
@@ -414,11 +438,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgHeight"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgHeight"] = value;
 		}
 	}
 
@@ -430,11 +455,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgBits"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgBits"] = value;
 		}
 	}
 
@@ -446,11 +472,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgBayer"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgBayer"] = value;
 		}
 	}
 
@@ -462,11 +489,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgHeadLength"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgHeadLength"] = value;
 		}
 	}
 
@@ -478,11 +506,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgEBDLines"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgEBDLines"] = value;
 		}
 	}
 
@@ -494,11 +523,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgOBLines"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgOBLines"] = value;
 		}
 	}
 
@@ -510,11 +540,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ImgEndianMode"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ImgEndianMode"] = value;
 		}
 	}
 
@@ -526,11 +557,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["ChoseChannel"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ChoseChannel"] = value;
 		}
 	}
 
@@ -542,11 +574,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["Number"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["Number"] = value;
 		}
 	}
 
@@ -558,11 +591,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["MCLK"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["MCLK"] = value;
 		}
 	}
 
@@ -574,11 +608,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["AVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AVDD"] = value;
 		}
 	}
 
@@ -590,11 +625,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["DOVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["DOVDD"] = value;
 		}
 	}
 
@@ -606,11 +642,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["DVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["DVDD"] = value;
 		}
 	}
 
@@ -622,11 +659,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["AFVCC"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AFVCC"] = value;
 		}
 	}
 
@@ -638,11 +676,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["VPP"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["VPP"] = value;
 		}
 	}
 
@@ -654,11 +693,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["PowerName"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["PowerName"] = value;
 		}
 	}
 
@@ -670,11 +710,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["bAVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bAVDD"] = value;
 		}
 	}
 
@@ -686,11 +727,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["bDOVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDOVDD"] = value;
 		}
 	}
 
@@ -702,11 +744,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["bDVDD"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDVDD"] = value;
 		}
 	}
 
@@ -718,11 +761,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["bAFVCC"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bAFVCC"] = value;
 		}
 	}
 
@@ -734,11 +778,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["bVPP"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bVPP"] = value;
 		}
 	}
 
@@ -750,11 +795,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bDPC"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDPC"] = value;
 		}
 	}
 
@@ -766,11 +812,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["OffsetW"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["OffsetW"] = value;
 		}
 	}
 
@@ -782,11 +829,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["OffsetB"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["OffsetB"] = value;
 		}
 	}
 
@@ -798,11 +846,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bDPC_W"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDPC_W"] = value;
 		}
 	}
 
@@ -814,11 +863,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bDPC_B"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDPC_B"] = value;
 		}
 	}
 
@@ -830,11 +880,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["iAddShotNiose"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["iAddShotNiose"] = value;
 		}
 	}
 
@@ -846,11 +897,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["iJudgeNextPreDiff"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["iJudgeNextPreDiff"] = value;
 		}
 	}
 
@@ -862,11 +914,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["iAddNextPreDiff"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["iAddNextPreDiff"] = value;
 		}
 	}
 
@@ -878,11 +931,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["ConvW"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ConvW"] = value;
 		}
 	}
 
@@ -894,11 +948,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["ConvH"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ConvH"] = value;
 		}
 	}
 
@@ -910,11 +965,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["StepX"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["StepX"] = value;
 		}
 	}
 
@@ -926,11 +982,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["StepY"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["StepY"] = value;
 		}
 	}
 
@@ -942,11 +999,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["BPThreshUp"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["BPThreshUp"] = value;
 		}
 	}
 
@@ -958,11 +1016,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["BPThreshDown"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["BPThreshDown"] = value;
 		}
 	}
 
@@ -974,11 +1033,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["ClusterThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ClusterThresh"] = value;
 		}
 	}
 
@@ -990,11 +1050,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bAWB"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bAWB"] = value;
 		}
 	}
 
@@ -1006,11 +1067,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bGB"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bGB"] = value;
 		}
 	}
 
@@ -1022,11 +1084,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bCCM"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bCCM"] = value;
 		}
 	}
 
@@ -1038,11 +1101,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bGamma"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bGamma"] = value;
 		}
 	}
 
@@ -1054,11 +1118,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bACE"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bACE"] = value;
 		}
 	}
 
@@ -1070,11 +1135,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bHDR"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bHDR"] = value;
 		}
 	}
 
@@ -1086,11 +1152,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bParal"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bParal"] = value;
 		}
 	}
 
@@ -1102,11 +1169,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bSharp"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bSharp"] = value;
 		}
 	}
 
@@ -1118,11 +1186,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bDeNoise"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bDeNoise"] = value;
 		}
 	}
 
@@ -1134,11 +1203,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bFilter"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bFilter"] = value;
 		}
 	}
 
@@ -1150,11 +1220,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["GrabInterval"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["GrabInterval"] = value;
 		}
 	}
 
@@ -1166,11 +1237,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["SlideNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["SlideNum"] = value;
 		}
 	}
 
@@ -1182,11 +1254,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ImgDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ImgDN"] = value;
 		}
 	}
 
@@ -1198,11 +1271,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ImgWidth"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ImgWidth"] = value;
 		}
 	}
 
@@ -1214,11 +1288,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ImgHeight"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ImgHeight"] = value;
 		}
 	}
 
@@ -1230,11 +1305,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_DefectDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DefectDN"] = value;
 		}
 	}
 
@@ -1246,11 +1322,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_DefectNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DefectNum"] = value;
 		}
 	}
 
@@ -1262,11 +1339,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_RowLineDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_RowLineDN"] = value;
 		}
 	}
 
@@ -1278,11 +1356,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_RowLineLength"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_RowLineLength"] = value;
 		}
 	}
 
@@ -1294,11 +1373,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_RowLineNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_RowLineNum"] = value;
 		}
 	}
 
@@ -1310,11 +1390,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ColLineDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ColLineDN"] = value;
 		}
 	}
 
@@ -1326,11 +1407,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ColLineLength"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ColLineLength"] = value;
 		}
 	}
 
@@ -1342,11 +1424,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ColLineNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ColLineNum"] = value;
 		}
 	}
 
@@ -1358,11 +1441,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BlockDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BlockDN"] = value;
 		}
 	}
 
@@ -1374,11 +1458,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BlockArea"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BlockArea"] = value;
 		}
 	}
 
@@ -1390,11 +1475,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BlockNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BlockNum"] = value;
 		}
 	}
 
@@ -1406,11 +1492,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["m_bRadomBackDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_bRadomBackDN"] = value;
 		}
 	}
 
@@ -1422,11 +1509,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_UpperBackDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_UpperBackDN"] = value;
 		}
 	}
 
@@ -1438,11 +1526,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_LowerBackDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_LowerBackDN"] = value;
 		}
 	}
 
@@ -1454,11 +1543,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BatchNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BatchNum"] = value;
 		}
 	}
 
@@ -1470,11 +1560,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_RowDeadLineThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_RowDeadLineThresh"] = value;
 		}
 	}
 
@@ -1486,11 +1577,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_ColDeadLineThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ColDeadLineThresh"] = value;
 		}
 	}
 
@@ -1502,11 +1594,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_BPThreshP20"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BPThreshP20"] = value;
 		}
 	}
 
@@ -1518,11 +1611,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_BPThreshP30"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BPThreshP30"] = value;
 		}
 	}
 
@@ -1534,11 +1628,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_BPThreshP40"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BPThreshP40"] = value;
 		}
 	}
 
@@ -1550,11 +1645,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_BPThreshP50"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BPThreshP50"] = value;
 		}
 	}
 
@@ -1566,11 +1662,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["EdgeLeft"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["EdgeLeft"] = value;
 		}
 	}
 
@@ -1582,11 +1679,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["EdgeRight"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["EdgeRight"] = value;
 		}
 	}
 
@@ -1598,11 +1696,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["EdgeTop"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["EdgeTop"] = value;
 		}
 	}
 
@@ -1614,11 +1713,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["EdgeBottom"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["EdgeBottom"] = value;
 		}
 	}
 
@@ -1630,11 +1730,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BackDNPercent"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BackDNPercent"] = value;
 		}
 	}
 
@@ -1646,11 +1747,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_Sample0"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_Sample0"] = value;
 		}
 	}
 
@@ -1662,11 +1764,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_Sample1"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_Sample1"] = value;
 		}
 	}
 
@@ -1678,11 +1781,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_Sample2"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_Sample2"] = value;
 		}
 	}
 
@@ -1694,11 +1798,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_Sample3"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_Sample3"] = value;
 		}
 	}
 
@@ -1710,11 +1815,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_Sample4"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_Sample4"] = value;
 		}
 	}
 
@@ -1726,11 +1832,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_CellCount"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_CellCount"] = value;
 		}
 	}
 
@@ -1742,11 +1849,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_CellHeight"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_CellHeight"] = value;
 		}
 	}
 
@@ -1758,11 +1866,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_SunSpotThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_SunSpotThresh"] = value;
 		}
 	}
 
@@ -1774,11 +1883,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["m_SampleName"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_SampleName"] = value;
 		}
 	}
 
@@ -1790,11 +1900,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ThreshCount"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ThreshCount"] = value;
 		}
 	}
 
@@ -1806,11 +1917,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_ThreshDN"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_ThreshDN"] = value;
 		}
 	}
 
@@ -1822,11 +1934,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["ColorDiffMin"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["ColorDiffMin"] = value;
 		}
 	}
 
@@ -1838,11 +1951,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["Alpa"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["Alpa"] = value;
 		}
 	}
 
@@ -1854,11 +1968,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["AlpaThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["AlpaThresh"] = value;
 		}
 	}
 
@@ -1870,11 +1985,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["HpfCenter"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["HpfCenter"] = value;
 		}
 	}
 
@@ -1886,11 +2002,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["FlatLpfCenter"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FlatLpfCenter"] = value;
 		}
 	}
 
@@ -1902,11 +2019,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["FlatLpfHV"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FlatLpfHV"] = value;
 		}
 	}
 
@@ -1918,11 +2036,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["FlatThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FlatThresh"] = value;
 		}
 	}
 
@@ -1934,11 +2053,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bColorDiff"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bColorDiff"] = value;
 		}
 	}
 
@@ -1950,11 +2070,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["bIsAWB"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["bIsAWB"] = value;
 		}
 	}
 
@@ -1966,11 +2087,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["REG_WB_R"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["REG_WB_R"] = value;
 		}
 	}
 
@@ -1982,11 +2104,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["REG_WB_B"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["REG_WB_B"] = value;
 		}
 	}
 
@@ -1998,11 +2121,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (ushort)this["FreqRegAddr1"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqRegAddr1"] = value;
 		}
 	}
 
@@ -2014,11 +2138,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (ushort)this["FreqRegStartData1"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqRegStartData1"] = value;
 		}
 	}
 
@@ -2030,11 +2155,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (ushort)this["FreqRegStopData1"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqRegStopData1"] = value;
 		}
 	}
 
@@ -2046,11 +2172,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (ushort)this["FreqRegStepData1"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqRegStepData1"] = value;
 		}
 	}
 
@@ -2062,11 +2189,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["FreqLogPath"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqLogPath"] = value;
 		}
 	}
 
@@ -2078,11 +2206,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["FreqSampleNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqSampleNum"] = value;
 		}
 	}
 
@@ -2094,11 +2223,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["FreqInterval"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["FreqInterval"] = value;
 		}
 	}
 
@@ -2110,11 +2240,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_TestTimes"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_TestTimes"] = value;
 		}
 	}
 
@@ -2126,11 +2257,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_PowerOnTime"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_PowerOnTime"] = value;
 		}
 	}
 
@@ -2142,11 +2274,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_PowerOffTime"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_PowerOffTime"] = value;
 		}
 	}
 
@@ -2158,11 +2291,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_FrameNum"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_FrameNum"] = value;
 		}
 	}
 
@@ -2174,11 +2308,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["gs_ConfigureName"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["gs_ConfigureName"] = value;
 		}
 	}
 
@@ -2190,11 +2325,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return null;
+			return (string)this["m_CapImgSavePath"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_CapImgSavePath"] = value;
 		}
 	}
 
@@ -2206,11 +2342,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0.0;
+			return (double)this["m_DeadColThresh"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DeadColThresh"] = value;
 		}
 	}
 
@@ -2222,11 +2359,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_DeadColTop"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DeadColTop"] = value;
 		}
 	}
 
@@ -2238,11 +2376,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_DeadColBottom"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DeadColBottom"] = value;
 		}
 	}
 
@@ -2254,11 +2393,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BlockFormX"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BlockFormX"] = value;
 		}
 	}
 
@@ -2270,11 +2410,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_BlockFormY"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_BlockFormY"] = value;
 		}
 	}
 
@@ -2286,11 +2427,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["m_AutoTest"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_AutoTest"] = value;
 		}
 	}
 
@@ -2302,11 +2444,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["IsMarkDP_R"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["IsMarkDP_R"] = value;
 		}
 	}
 
@@ -2318,11 +2461,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["IsMarkDP_Gr"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["IsMarkDP_Gr"] = value;
 		}
 	}
 
@@ -2334,11 +2478,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["IsMarkDP_Gb"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["IsMarkDP_Gb"] = value;
 		}
 	}
 
@@ -2350,11 +2495,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return true;
+			return (bool)this["IsMarkDP_B"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["IsMarkDP_B"] = value;
 		}
 	}
 
@@ -2366,11 +2512,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_DK_Num"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_DK_Num"] = value;
 		}
 	}
 
@@ -2382,11 +2529,12 @@ internal sealed class Settings : ApplicationSettingsBase
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return 0;
+			return (int)this["m_HL_Num"];
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
+			this["m_HL_Num"] = value;
 		}
 	}
 
