@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
@@ -12,6 +13,11 @@ public class DraggableCheckedListBox : CheckedListBox
   private bool _isDoubleClick = false;
   private bool _isCodeSettingCheck = false;
 
+  public DraggableCheckedListBox()
+  {
+    this.AllowDrop = true;
+  }
+
   protected override void OnMouseDoubleClick(MouseEventArgs e)
   {
     int index = this.IndexFromPoint(e.Location);
@@ -20,7 +26,6 @@ public class DraggableCheckedListBox : CheckedListBox
       this._isDoubleClick = true;
       this._dragIndex = -1;
       this.SetCheckedState(index, !this.GetItemChecked(index));
-      this._isDoubleClick = false;
       this._dragIndex = -1;
     }
     base.OnMouseDoubleClick(e);
@@ -45,10 +50,20 @@ public class DraggableCheckedListBox : CheckedListBox
     base.OnKeyDown(e);
   }
 
+  protected override void OnKeyPress(KeyPressEventArgs e)
+  {
+    // The base toggles the focused item on Space after OnKeyDown has; the _isDoubleClick rule
+    // cancels that second toggle.
+    this._isDoubleClick = true;
+    base.OnKeyPress(e);
+    this._isDoubleClick = false;
+  }
+
   /// <summary>
-  /// While _isCodeSettingCheck is set, the new value is always the opposite of the current one, so
-  /// every change made through SetCheckedState lands as a toggle. This rule runs after the
-  /// double-click rule and wins when both flags are set.
+  /// While _isDoubleClick is set (the base's handling of a mouse-up or a key press), the base's own
+  /// toggle is cancelled. While _isCodeSettingCheck is set, the new value is always the opposite of
+  /// the current one, so every change made through SetCheckedState lands as a toggle. This rule runs
+  /// after the double-click rule and wins when both flags are set.
   /// </summary>
   protected override void OnItemCheck(ItemCheckEventArgs ice)
   {
@@ -100,6 +115,11 @@ public class DraggableCheckedListBox : CheckedListBox
 
   protected override void OnMouseUp(MouseEventArgs e)
   {
+    // The base raises MouseClick or MouseDoubleClick, whose handlers make the control's toggle, and
+    // then toggles a repeated click's item itself; the _isDoubleClick rule cancels the latter.
+    this._isDoubleClick = true;
+    base.OnMouseUp(e);
+    this._isDoubleClick = false;
     // Releasing the button outside any item cancels the pending move.
     if (this.IndexFromPoint(e.Location) == -1)
     {
@@ -112,6 +132,24 @@ public class DraggableCheckedListBox : CheckedListBox
         return;
       this.MoveItem(this._dragIndex, this._dropIndex);
     }
+  }
+
+  protected override void OnDragOver(DragEventArgs e)
+  {
+    e.Effect = DragDropEffects.Move;
+    base.OnDragOver(e);
+  }
+
+  /// <summary>
+  /// The drag loop takes the button's release, so the move is made here, onto the item under the
+  /// drop point.
+  /// </summary>
+  protected override void OnDragDrop(DragEventArgs e)
+  {
+    this._dropIndex = this.IndexFromPoint(this.PointToClient(new Point(e.X, e.Y)));
+    if (this._dragIndex != this._dropIndex && this._dragIndex > -1 && this._dropIndex > -1)
+      this.MoveItem(this._dragIndex, this._dropIndex);
+    base.OnDragDrop(e);
   }
 
   private void MoveItem(int fromIndex, int toIndex)
