@@ -10,7 +10,7 @@ public class DraggableCheckedListBoxTests
   {
     public Point ItemPoint(int index, int x) => new Point(x, index * this.ItemHeight + this.ItemHeight / 2);
 
-    public void Click(int index, int x, int clicks = 1)
+    public void ClickItem(int index, int x, int clicks = 1)
     {
       MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, clicks, this.ItemPoint(index, x).X, this.ItemPoint(index, x).Y, 0);
       this.OnMouseDown(e);
@@ -40,17 +40,17 @@ public class DraggableCheckedListBoxTests
   public void EachGestureTogglesOnceAndAClickOnTheTextDoesNot()
   {
     List list = NewList();
-    list.Click(0, 100);
-    list.Click(0, 100);
+    list.ClickItem(0, 100);
+    list.ClickItem(0, 100);
     Assert.False(list.GetItemChecked(0));
 
-    list.Click(1, 5);
+    list.ClickItem(1, 5);
     Assert.True(list.GetItemChecked(1));
-    list.Click(1, 5);
+    list.ClickItem(1, 5);
     Assert.False(list.GetItemChecked(1));
 
-    list.Click(2, 100);
-    list.Click(2, 100, 2);
+    list.ClickItem(2, 100);
+    list.ClickItem(2, 100, 2);
     Assert.True(list.GetItemChecked(2));
 
     list.Space();
@@ -77,7 +77,7 @@ public class DraggableCheckedListBoxTests
   {
     List list = NewList();
     list.SetCheckedState(0, true);
-    list.Click(0, 100);
+    list.ClickItem(0, 100);
     list.Drop(list.PointToScreen(list.ItemPoint(2, 100)));
     Assert.Equal(new object[] { "DOVDD", "DVDD", "AVDD", "AFVCC" }, list.Items.Cast<object>());
     Assert.True(list.GetItemChecked(2));

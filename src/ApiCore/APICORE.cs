@@ -8,6 +8,7 @@ using System.Net.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ApiCore
@@ -22,12 +23,14 @@ namespace ApiCore
     public string m_OffLineLic = "";
     public string m_OnLineLic = "";
     public string FileName = "";
+    public string Url = "";
     private APICORE.LIC_INFO m_LicInfoOffLine;
     private APICORE.LIC_INFO m_LicInfoOnLine;
 
     public APICORE(string SoftName = "", string Version = "")
     {
       this.User = "";
+      this.Soft = SoftName;
       this.Ver = Version;
       this.GetLicInfo(this.m_OffLineLic);
     }
@@ -67,32 +70,76 @@ namespace ApiCore
 
     public APICORE.LIC_INFO GetLicInfo(string lic)
     {
-      return new APICORE.LIC_INFO();
+      try
+      {
+        return JsonConvert.DeserializeObject<APICORE.LIC_INFO>(this.RSADecrypt(lic));
+      }
+      catch
+      {
+        return new APICORE.LIC_INFO();
+      }
     }
 
+    /// <summary>
+    /// 0 when the licence is this machine's, this software's and not expired; 1 for another machine
+    /// or no licence, 2 for another software, 3 when DueTime has passed.
+    /// </summary>
     public int CheckLicInfo(APICORE.LIC_INFO LicInfo)
     {
+      if (string.IsNullOrEmpty(LicInfo.ID) || LicInfo.ID != this.ID)
+        return 1;
+      if (LicInfo.Soft != this.Soft)
+        return 2;
+      DateTime dueTime;
+      if (!DateTime.TryParse(LicInfo.DueTime, out dueTime) || dueTime < DateTime.Now)
+        return 3;
+      this.User = LicInfo.User;
+      this.DueTime = LicInfo.DueTime;
       return 0;
     }
 
     public int CheckLic(bool online = true, bool writelog = true, string lic = "")
     {
-      return 0;
+      this.GetID();
+      APICORE.LIC_INFO licInfo;
+      if (online)
+      {
+        this.m_OnLineLic = this.GetLic();
+        licInfo = this.m_LicInfoOnLine = this.GetLicInfo(this.m_OnLineLic);
+      }
+      else
+      {
+        this.m_OffLineLic = lic;
+        licInfo = this.m_LicInfoOffLine = this.GetLicInfo(lic);
+      }
+      int code = this.CheckLicInfo(licInfo);
+      if (code == 0 && writelog)
+        this.WriteLogThread();
+      return code;
     }
 
     public int WriteLogThread()
     {
+      new Thread(new ThreadStart(this.WriteLog)) { IsBackground = true }.Start();
       return 0;
     }
 
     private bool GetID()
     {
-      return true;
+      try
+      {
+        this.ID = this.GetMD5(Environment.MachineName);
+        return true;
+      }
+      catch
+      {
+        return false;
+      }
     }
 
     private string GetLic()
     {
-      return (string) null;
+      return this.GET("GetLic?ID=" + Uri.EscapeDataString(this.ID) + "&Soft=" + Uri.EscapeDataString(this.Soft));
     }
 
     private void WriteLog()
@@ -109,12 +156,26 @@ namespace ApiCore
 
     private string GetMD5(string data)
     {
-      return (string) null;
+      using (MD5 md5 = MD5.Create())
+        return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(data))).Replace("-", "");
     }
 
+    /// <summary>
+    /// Decrypts with the private key held in this machine's key container named after Soft, so that no
+    /// key lives in the code. Any failure, a missing key among them, gives "".
+    /// </summary>
     private string RSADecrypt(string data)
     {
-      return (string) null;
+      try
+      {
+        CspParameters parameters = new CspParameters() { KeyContainerName = this.Soft, Flags = CspProviderFlags.UseExistingKey };
+        using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(parameters))
+          return Encoding.UTF8.GetString(rsa.Decrypt(Convert.FromBase64String(data), false));
+      }
+      catch
+      {
+        return "";
+      }
     }
 
     private string GET(string url)
@@ -123,7 +184,7 @@ namespace ApiCore
       // only certificates with no policy errors.
       ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) ((sender, cert, chain, error) => error == SslPolicyErrors.None);
       string str1 = "";
-      string str2 = "";
+      string str2 = this.Url;
       try
       {
         // DefaultConnectionLimit and SecurityProtocol are also global. SystemDefault leaves the
