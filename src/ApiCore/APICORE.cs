@@ -37,35 +37,85 @@ namespace ApiCore
 
     public void CheckUpdate()
     {
+      List<string> files;
+      try
+      {
+        files = this.GetUpdateFiles(JObject.Parse(this.GetUpdate()));
+      }
+      catch
+      {
+        return;
+      }
+      if (files.Count > 0 && MessageBox.Show(string.Format("{0} file(s) can be updated. Update now?", (object) files.Count), this.Soft, MessageBoxButtons.YesNo) == DialogResult.Yes)
+        this.AutomaticUpdate();
     }
 
+    /// <summary>
+    /// Downloads every file that GetUpdateFiles names over its copy in the program's folder. Nothing
+    /// is done when the list can't be had (GET's failure text is no JSON).
+    /// </summary>
     public void AutomaticUpdate()
     {
+      JObject json;
+      try
+      {
+        json = JObject.Parse(this.GetUpdate());
+      }
+      catch
+      {
+        return;
+      }
+      foreach (string file in this.GetUpdateFiles(json))
+      {
+        string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        using (WebClient webClient = new WebClient())
+          webClient.DownloadFile(this.Url + "Files/" + file, path);
+      }
     }
 
+    /// <summary>
+    /// The listed files whose copy in the program's folder is missing or has another MD5.
+    /// </summary>
     public List<string> GetUpdateFiles(JObject Json)
     {
-      return null;
+      Dictionary<string, string> localFiles = this.GetLocalFilesWithMD5(AppDomain.CurrentDomain.BaseDirectory);
+      List<string> files = new List<string>();
+      foreach (KeyValuePair<string, string> remoteFile in this.GetRemoteFilesWithMD5(Json))
+      {
+        string md5;
+        if (!localFiles.TryGetValue(remoteFile.Key, out md5) || !string.Equals(md5, remoteFile.Value, StringComparison.OrdinalIgnoreCase))
+          files.Add(remoteFile.Key);
+      }
+      return files;
     }
 
     public Dictionary<string, string> GetRemoteFilesWithMD5(JObject jObject)
     {
-      return null;
+      return jObject["Files"].ToObject<Dictionary<string, string>>();
     }
 
+    /// <summary>
+    /// Every file under the folder, keyed by its path relative to it with '/' separators.
+    /// </summary>
     private Dictionary<string, string> GetLocalFilesWithMD5(string folderPath)
     {
-      return null;
+      string root = Path.GetFullPath(folderPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar.ToString();
+      Dictionary<string, string> files = new Dictionary<string, string>();
+      foreach (string file in Directory.GetFiles(root, "*", SearchOption.AllDirectories))
+        files[file.Substring(root.Length).Replace(Path.DirectorySeparatorChar, '/')] = this.ComputeMD5ForFile(file);
+      return files;
     }
 
     private string ComputeMD5ForFile(string filePath)
     {
-      return null;
+      using (MD5 md5 = MD5.Create())
+        return BitConverter.ToString(md5.ComputeHash(File.ReadAllBytes(filePath))).Replace("-", "");
     }
 
     public string GetUpdate()
     {
-      return (string) null;
+      return this.GET("GetUpdate?Soft=" + Uri.EscapeDataString(this.Soft) + "&Ver=" + Uri.EscapeDataString(this.Ver));
     }
 
     public APICORE.LIC_INFO GetLicInfo(string lic)
