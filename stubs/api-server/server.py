@@ -37,10 +37,9 @@ class Handler(BaseHTTPRequestHandler):
 
     def do_GET(self):
         path = unquote(urlsplit(self.path).path).lstrip('/')
-        files = folder_files()
         if path == 'GetUpdate' and FOLDER:
-            self.reply(200, json.dumps({'Files': files}).encode(), 'application/json')
-        elif path.startswith('Files/') and path[len('Files/'):] in files:
+            self.reply(200, json.dumps({'Files': folder_files()}).encode(), 'application/json')
+        elif path.startswith('Files/') and path[len('Files/'):] in folder_files():
             with open(os.path.join(FOLDER, path[len('Files/'):]), 'rb') as f:
                 self.reply(200, f.read(), 'application/octet-stream')
         else:
