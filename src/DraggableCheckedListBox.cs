@@ -107,6 +107,7 @@ public class DraggableCheckedListBox : CheckedListBox
 
   protected override void OnMouseMove(MouseEventArgs e)
   {
+    base.OnMouseMove(e);
     // A drag needs a recorded item and the left button. The drag data is the item's text.
     if (this._dragIndex <= -1 || e.Button != MouseButtons.Left)
       return;

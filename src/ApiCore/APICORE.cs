@@ -243,7 +243,7 @@ namespace ApiCore
         ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
         WebRequest webRequest = WebRequest.Create(str2 + url);
         webRequest.Method = "GET";
-        HttpWebResponse response = (HttpWebResponse) webRequest.GetResponse();
+        using HttpWebResponse response = (HttpWebResponse) webRequest.GetResponse();
         Encoding encoding = Encoding.GetEncoding(response.CharacterSet);
         // GetResponse throws on error statuses, so this branch returns the status name (e.g.
         // "NoContent") in place of a body for other non-OK replies.
