@@ -112,18 +112,14 @@ int WritePrivateProfileString(const char *section, const char *key, const char *
     eol = eol ? eol + 1 : line + strlen(line);
     int was_in_section = in_section;
     int kind = classify(line, eol, section, key, &in_section, &value, &value_end);
-    if (!written && was_in_section && !in_section)
-    {
-      fprintf(f, "%s=%s\n", key, val);
-      written = 1;
-    }
     found_section |= kind == 2;
-    if (kind == 1 && !written)
+    /* The key's line is replaced; a key new to the section goes before the next section's header. */
+    if (!written && (kind == 1 || (was_in_section && !in_section)))
     {
       fprintf(f, "%s=%s\n", key, val);
       written = 1;
     }
-    else if (kind != 1)
+    if (kind != 1)
       fwrite(line, 1, eol - line, f);
     line = eol;
   }
