@@ -6,7 +6,6 @@ using System.IO;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -46,7 +45,7 @@ namespace ApiCore
       {
         return;
       }
-      if (files.Count > 0 && MessageBox.Show(string.Format("{0} file(s) can be updated. Update now?", (object) files.Count), this.Soft, MessageBoxButtons.YesNo) == DialogResult.Yes)
+      if (files.Count > 0 && MessageBox.Show(string.Format("{0} file(s) can be updated. Update now?", files.Count), this.Soft, MessageBoxButtons.YesNo) == DialogResult.Yes)
         this.AutomaticUpdate();
     }
 
@@ -197,7 +196,7 @@ namespace ApiCore
       try
       {
         // Exceptions are swallowed so that showing the message never interrupts the caller.
-        int num2 = (int) MessageBox.Show(string.Format("User:{0}\r\nSoft: {1}\r\nVersion: {2}\r\nDate: {3}\r\nID: {4}", (object) this.User, (object) this.Soft, (object) this.Ver, (object) DateTime.Now.Date, (object) this.ID));
+        MessageBox.Show(string.Format("User:{0}\r\nSoft: {1}\r\nVersion: {2}\r\nDate: {3}\r\nID: {4}", this.User, this.Soft, this.Ver, DateTime.Now.Date, this.ID));
       }
       catch
       {
@@ -232,16 +231,15 @@ namespace ApiCore
     {
       // This callback is process-wide. From this point every HTTPS request in the process accepts
       // only certificates with no policy errors.
-      ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) ((sender, cert, chain, error) => error == SslPolicyErrors.None);
-      string str1 = "";
-      string str2 = this.Url;
+      ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, error) => error == SslPolicyErrors.None;
+      string result = "";
       try
       {
         // DefaultConnectionLimit and SecurityProtocol are also global. SystemDefault leaves the
         // choice of TLS version to the OS.
         ServicePointManager.DefaultConnectionLimit = 50;
         ServicePointManager.SecurityProtocol = SecurityProtocolType.SystemDefault;
-        WebRequest webRequest = WebRequest.Create(str2 + url);
+        WebRequest webRequest = WebRequest.Create(this.Url + url);
         webRequest.Method = "GET";
         using HttpWebResponse response = (HttpWebResponse) webRequest.GetResponse();
         Encoding encoding = Encoding.GetEncoding(response.CharacterSet);
@@ -251,26 +249,26 @@ namespace ApiCore
         {
           Stream responseStream = response.GetResponseStream();
           StreamReader streamReader = new StreamReader(responseStream, encoding);
-          str1 = streamReader.ReadToEnd();
+          result = streamReader.ReadToEnd();
           responseStream.Close();
           streamReader.Close();
           response.Close();
         }
         else
-          str1 = response.StatusCode.ToString();
+          result = response.StatusCode.ToString();
       }
-      catch (Exception ex)
+      catch
       {
         // Every failure returns this fixed message instead of throwing, so callers can only detect
         // failure by comparing the returned text.
-        str1 = "未知错误，或超时(30秒)";
+        result = "未知错误，或超时(30秒)";
       }
-      return str1;
+      return result;
     }
 
     private string POST(string url, string data)
     {
-      return (string) null;
+      return null;
     }
 
     public struct LIC_INFO
