@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -26,7 +25,6 @@ public class DraggableCheckedListBox : CheckedListBox
       this._isDoubleClick = true;
       this._dragIndex = -1;
       this.SetCheckedState(index, !this.GetItemChecked(index));
-      this._dragIndex = -1;
     }
     base.OnMouseDoubleClick(e);
   }
@@ -87,7 +85,7 @@ public class DraggableCheckedListBox : CheckedListBox
       this._isCodeSettingCheck = true;
       this.SetItemChecked(index, value);
     }
-    catch (Exception ex)
+    catch
     {
     }
     finally
@@ -111,7 +109,7 @@ public class DraggableCheckedListBox : CheckedListBox
     // A drag needs a recorded item and the left button. The drag data is the item's text.
     if (this._dragIndex <= -1 || e.Button != MouseButtons.Left)
       return;
-    this.DoDragDrop((object) this.Items[this._dragIndex].ToString(), DragDropEffects.Move);
+    this.DoDragDrop(this.Items[this._dragIndex].ToString(), DragDropEffects.Move);
   }
 
   protected override void OnMouseUp(MouseEventArgs e)
@@ -157,11 +155,11 @@ public class DraggableCheckedListBox : CheckedListBox
   {
     // The check state is read before RemoveAt, which discards it.
     CheckState checkState = this.GetItemChecked(fromIndex) ? CheckState.Checked : CheckState.Unchecked;
-    object obj = this.Items[fromIndex];
+    object item = this.Items[fromIndex];
     this.Items.RemoveAt(fromIndex);
     // The item is reinserted as its string, so a moved item is a string even if another object
     // type was added.
-    this.Items.Insert(toIndex, (object) obj.ToString());
+    this.Items.Insert(toIndex, item.ToString());
     this.SetItemCheckState(toIndex, checkState);
     this._dragIndex = -1;
     this._dropIndex = -1;
