@@ -1,10 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-
-#pragma warning disable 219
 
 namespace IMG.Properties;
 
